@@ -18,6 +18,7 @@ namespace TheCoinApp
     /// Application-wide state shared by every activity through ApplicationContext; one instance per
     /// process.
     /// </summary>
+    [Application]
     public class GlobalVariables : Application
     {
         User CurrentUser;

@@ -515,9 +515,9 @@ namespace TheCoinApp
 
         private async Task<User> GetCurrentUser()
         {
-            // Take(1) comes before Where here, so the filter applies to the one row taken, not the
-            // whole table. Indexing [0] throws when the list is empty, and Refresh's catch turns
-            // that into the error screen.
+            // Take(1) is written before Where, but the client composes one query, filter first,
+            // so the row taken is the stored user's. Indexing [0] throws when the list is empty,
+            // and Refresh's catch turns that into the error screen.
             return (await gVariables.getUsersTable().Take(1).Where(x => x.Id == gVariables.getSharedPreferences().GetString("Id",null)).ToListAsync())[0];
         }
 

@@ -150,7 +150,7 @@ namespace TheCoinApp
                         if (resultes.GetValue("Added").ToString() == "true")
                         {
                             gVariables.setCurrentUser(await getCurrentUser());
-                            Activity.FindViewById<TextView>(Resource.Id.textCoins).Text = string.Format("{0:N0}", gVariables.getCurrentUser().Coins).Replace(',', ' ');
+                            Activity.FindViewById<TextView>(Resource.Id.lblCoins).Text = string.Format("{0:N0}", gVariables.getCurrentUser().Coins).Replace(',', ' ');
 
                             listItems.Remove(listItems[e.Position]);
                             listView.Adapter = new HomeListAdapter(Activity, listItems);
@@ -173,7 +173,7 @@ namespace TheCoinApp
                         break;
 
                     case "Invitation Code":
-                        var viewPager = Activity.FindViewById<Android.Support.V4.View.ViewPager>(Resource.Id.vPager);
+                        var viewPager = Activity.FindViewById<Android.Support.V4.View.ViewPager>(Resource.Id.viewPager);
                         viewPager.SetCurrentItem(3, true);
                         break;
 
