@@ -78,7 +78,12 @@ namespace Java.Lang
 			var ctor = target.GetConstructor (BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new [] { typeof (IntPtr), typeof (JniHandleOwnership) }, null);
 			if (ctor == null)
 				throw new NotSupportedException ("No (IntPtr, JniHandleOwnership) constructor on " + target.FullName);
-			var result = (IJavaObject) ctor.Invoke (new object [] { handle, transfer });
+			IJavaObject result;
+			try {
+				result = (IJavaObject) ctor.Invoke (new object [] { handle, transfer });
+			} catch (TargetInvocationException e) {
+				throw e.InnerException;
+			}
 			Jvm.CacheWrapper (handle, result);
 			return result;
 		}
