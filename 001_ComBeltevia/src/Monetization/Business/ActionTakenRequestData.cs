@@ -52,7 +52,7 @@ namespace Com.Beltevia.Monetization.Business {
 				// methods back to the subclass.
 				if (GetType () != typeof (ActionTakenRequestData)) {
 					SetHandle (
-							JNIEnv.StartCreateInstance (GetType (), "()V", null),
+							JNIEnv.StartCreateInstance (GetType (), "()V"),
 							JniHandleOwnership.TransferLocalRef);
 					// Finishing the construction links the new Java object to this managed
 					// instance. Until then, callbacks from Java could not find it.

@@ -32,10 +32,10 @@ namespace Com.Beltevia.Network.Volley
                 // reused by both getter and setter.
                 if (cacheEntry_jfieldId == IntPtr.Zero)
                     cacheEntry_jfieldId = JNIEnv.GetFieldID(class_ref, "cacheEntry", "Lcom/beltevia/network/volley/Cache$Entry;");
-                IntPtr field = JNIEnv.GetObjectField(Handle, cacheEntry_jfieldId);
+                IntPtr @field = JNIEnv.GetObjectField(Handle, cacheEntry_jfieldId);
                 // GetObjectField returns a new local reference; TransferLocalRef hands it to the
                 // wrapper so it is released, and a null field yields null.
-                return GetObject<CacheEntry>(field, JniHandleOwnership.TransferLocalRef);
+                return GetObject<CacheEntry>(@field, JniHandleOwnership.TransferLocalRef);
             }
             set
             {
@@ -84,8 +84,8 @@ namespace Com.Beltevia.Network.Volley
             {
                 if (result_jfieldId == IntPtr.Zero)
                     result_jfieldId = JNIEnv.GetFieldID(class_ref, "result", "Ljava/lang/Object;");
-                IntPtr field = JNIEnv.GetObjectField(Handle, result_jfieldId);
-                return GetObject<Java.Lang.Object>(field, JniHandleOwnership.TransferLocalRef);
+                IntPtr @field = JNIEnv.GetObjectField(Handle, result_jfieldId);
+                return GetObject<Java.Lang.Object>(@field, JniHandleOwnership.TransferLocalRef);
             }
             set
             {

@@ -15,7 +15,7 @@ namespace Com.Dravevia.Eventsmodule {
 		/// <summary>
 		/// Resolved once per process and kept for the type check in Validate; it is never released.
 		/// </summary>
-		static IntPtr java_class_ref = JNIEnv.FindClass ("com/dravevia/eventsmodule/IEventsFormatter");
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/supersonic/eventsmodule/IEventsFormatter");
 
 		/// <summary>
 		/// Compared against the class of the wrapped instance so calls are dispatched through JNI,

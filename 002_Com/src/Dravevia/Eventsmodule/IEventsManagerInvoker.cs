@@ -13,7 +13,7 @@ namespace Com.Dravevia.Eventsmodule {
 		/// <summary>
 		/// Kept for the whole process and used only by Validate to check instances.
 		/// </summary>
-		static IntPtr java_class_ref = JNIEnv.FindClass ("com/dravevia/eventsmodule/IEventsManager");
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/supersonic/eventsmodule/IEventsManager");
 
 		protected override IntPtr ThresholdClass {
 			get { return class_ref; }

@@ -10,7 +10,7 @@ namespace Com.Dravevia.Eventsmodule {
 	[global::Android.Runtime.Register ("com/dravevia/eventsmodule/IEventsSenderResultListener", DoNotGenerateAcw=true)]
 	internal class IEventsSenderResultListenerInvoker : global::Java.Lang.Object, global::Com.Dravevia.Eventsmodule.IEventsSenderResultListener {
 
-		static IntPtr java_class_ref = JNIEnv.FindClass ("com/dravevia/eventsmodule/IEventsSenderResultListener");
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/supersonic/eventsmodule/IEventsSenderResultListener");
 
 		protected override IntPtr ThresholdClass {
 			get { return class_ref; }

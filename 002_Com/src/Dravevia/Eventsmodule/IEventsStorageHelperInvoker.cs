@@ -14,7 +14,7 @@ namespace Com.Dravevia.Eventsmodule {
 		/// <summary>
 		/// Resolved once and used only for the instance check in Validate.
 		/// </summary>
-		static IntPtr java_class_ref = JNIEnv.FindClass ("com/dravevia/eventsmodule/IEventsStorageHelper");
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/supersonic/eventsmodule/IEventsStorageHelper");
 
 		protected override IntPtr ThresholdClass {
 			get { return class_ref; }

@@ -788,7 +788,7 @@ namespace Com.Dravevia.Mediationsdk {
 		{
 			global::Com.Dravevia.Mediationsdk.AbstractAdapter __this = global::Java.Lang.Object.GetObject<global::Com.Dravevia.Mediationsdk.AbstractAdapter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// DoNotTransfer: the tag's reference is Java's and stays valid only for this call.
-			global::Com.Dravevia.Mediationsdk.Logger.DraveviaLogger.DraveviaTag p0 = global::Java.Lang.Object.GetObject<global::Com.Dravevia.Mediationsdk.Logger.DraveviaLogger.DraveviaTag> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Dravevia.Mediationsdk.Logger.SupersonicLogger.SupersonicTag p0 = global::Java.Lang.Object.GetObject<global::Com.Dravevia.Mediationsdk.Logger.SupersonicLogger.SupersonicTag> (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.Log (p0, p1, p2);
 		}
@@ -797,7 +797,7 @@ namespace Com.Dravevia.Mediationsdk {
 		static IntPtr id_log_Lcom_dravevia_mediationsdk_logger_DraveviaLogger_DraveviaTag_Ljava_lang_String_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dravevia.mediationsdk']/class[@name='AbstractAdapter']/method[@name='log' and count(parameter)=3 and parameter[1][@type='com.dravevia.mediationsdk.logger.DraveviaLogger.DraveviaTag'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='int']]"
 		[Register ("log", "(Lcom/dravevia/mediationsdk/logger/DraveviaLogger$DraveviaTag;Ljava/lang/String;I)V", "GetLog_Lcom_dravevia_mediationsdk_logger_DraveviaLogger_DraveviaTag_Ljava_lang_String_IHandler")]
-		protected virtual unsafe void Log (global::Com.Dravevia.Mediationsdk.Logger.DraveviaLogger.DraveviaTag p0, string p1, int p2)
+		protected virtual unsafe void Log (global::Com.Dravevia.Mediationsdk.Logger.SupersonicLogger.SupersonicTag p0, string p1, int p2)
 		{
 			if (id_log_Lcom_dravevia_mediationsdk_logger_DraveviaLogger_DraveviaTag_Ljava_lang_String_I == IntPtr.Zero)
 				id_log_Lcom_dravevia_mediationsdk_logger_DraveviaLogger_DraveviaTag_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "log", "(Lcom/dravevia/mediationsdk/logger/DraveviaLogger$DraveviaTag;Ljava/lang/String;I)V");

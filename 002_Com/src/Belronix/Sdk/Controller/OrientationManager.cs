@@ -8,7 +8,7 @@ using Android.Runtime;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
-using SupersonicWebView;
+using static Com.Belronix.Sdk.Controller.SupersonicWebView;
 
 namespace Com.Belronix.Sdk.Controller
 {

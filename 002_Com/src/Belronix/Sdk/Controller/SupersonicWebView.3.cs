@@ -16,7 +16,7 @@ using Com.Belronix.Sdk.AdUnitsParsing;
 using Com.Belronix.Sdk.AdUnitsParsing.Triggers;
 using Java.Lang;
 using Com.Belronix.Sdk.Errors;
-using Com.Belronix.Sdk.Precache.DownloadManager;
+using static Com.Belronix.Sdk.Precache.DownloadManager;
 using Android.Hardware.Display;
 using Android.Provider;
 using Android.Telephony;
@@ -248,7 +248,7 @@ namespace Com.Belronix.Sdk.Controller
 		/// </summary>
 		public event EventHandler VideoEnded {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Belronix.Sdk.Controller.SupersonicWebView.IVideoEventsListener, global::Com.Belronix.Sdk.Controller.SupersonicWebView.IVideoEventsListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Belronix.Sdk.Controller.IVideoEventsListener, global::Com.Belronix.Sdk.Controller.IVideoEventsListenerImplementor>(
 						ref weak_implementor_SetVideoEventsListener,
 						__CreateIVideoEventsListenerImplementor,
 						(@__v) => SetVideoEventsListener (@__v),
@@ -257,7 +257,7 @@ namespace Com.Belronix.Sdk.Controller
 			// SetVideoEventsListener(null) runs only once no video event has a handler left.
 			// Removing one event's handlers leaves the others working.
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Belronix.Sdk.Controller.SupersonicWebView.IVideoEventsListener, global::Com.Belronix.Sdk.Controller.SupersonicWebView.IVideoEventsListenerImplementor>(
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Belronix.Sdk.Controller.IVideoEventsListener, global::Com.Belronix.Sdk.Controller.IVideoEventsListenerImplementor>(
 						ref weak_implementor_SetVideoEventsListener,
 						(__v) => IVideoEventsListenerImplementor.__IsEmpty (__v),
 						(@__v) => SetVideoEventsListener (null),
@@ -267,14 +267,14 @@ namespace Com.Belronix.Sdk.Controller
 
 		public event EventHandler VideoPaused {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Belronix.Sdk.Controller.SupersonicWebView.IVideoEventsListener, global::Com.Belronix.Sdk.Controller.SupersonicWebView.IVideoEventsListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Belronix.Sdk.Controller.IVideoEventsListener, global::Com.Belronix.Sdk.Controller.IVideoEventsListenerImplementor>(
 						ref weak_implementor_SetVideoEventsListener,
 						__CreateIVideoEventsListenerImplementor,
 						(@__v) => SetVideoEventsListener (@__v),
 						(__h) => __h.OnVideoPausedHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Belronix.Sdk.Controller.SupersonicWebView.IVideoEventsListener, global::Com.Belronix.Sdk.Controller.SupersonicWebView.IVideoEventsListenerImplementor>(
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Belronix.Sdk.Controller.IVideoEventsListener, global::Com.Belronix.Sdk.Controller.IVideoEventsListenerImplementor>(
 						ref weak_implementor_SetVideoEventsListener,
 						(__v) => IVideoEventsListenerImplementor.__IsEmpty (__v),
 						(@__v) => SetVideoEventsListener (null),
@@ -284,14 +284,14 @@ namespace Com.Belronix.Sdk.Controller
 
 		public event EventHandler VideoResumed {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Belronix.Sdk.Controller.SupersonicWebView.IVideoEventsListener, global::Com.Belronix.Sdk.Controller.SupersonicWebView.IVideoEventsListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Belronix.Sdk.Controller.IVideoEventsListener, global::Com.Belronix.Sdk.Controller.IVideoEventsListenerImplementor>(
 						ref weak_implementor_SetVideoEventsListener,
 						__CreateIVideoEventsListenerImplementor,
 						(@__v) => SetVideoEventsListener (@__v),
 						(__h) => __h.OnVideoResumedHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Belronix.Sdk.Controller.SupersonicWebView.IVideoEventsListener, global::Com.Belronix.Sdk.Controller.SupersonicWebView.IVideoEventsListenerImplementor>(
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Belronix.Sdk.Controller.IVideoEventsListener, global::Com.Belronix.Sdk.Controller.IVideoEventsListenerImplementor>(
 						ref weak_implementor_SetVideoEventsListener,
 						(__v) => IVideoEventsListenerImplementor.__IsEmpty (__v),
 						(@__v) => SetVideoEventsListener (null),
@@ -301,14 +301,14 @@ namespace Com.Belronix.Sdk.Controller
 
 		public event EventHandler VideoStarted {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Belronix.Sdk.Controller.SupersonicWebView.IVideoEventsListener, global::Com.Belronix.Sdk.Controller.SupersonicWebView.IVideoEventsListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Belronix.Sdk.Controller.IVideoEventsListener, global::Com.Belronix.Sdk.Controller.IVideoEventsListenerImplementor>(
 						ref weak_implementor_SetVideoEventsListener,
 						__CreateIVideoEventsListenerImplementor,
 						(@__v) => SetVideoEventsListener (@__v),
 						(__h) => __h.OnVideoStartedHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Belronix.Sdk.Controller.SupersonicWebView.IVideoEventsListener, global::Com.Belronix.Sdk.Controller.SupersonicWebView.IVideoEventsListenerImplementor>(
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Belronix.Sdk.Controller.IVideoEventsListener, global::Com.Belronix.Sdk.Controller.IVideoEventsListenerImplementor>(
 						ref weak_implementor_SetVideoEventsListener,
 						(__v) => IVideoEventsListenerImplementor.__IsEmpty (__v),
 						(@__v) => SetVideoEventsListener (null),
@@ -318,14 +318,14 @@ namespace Com.Belronix.Sdk.Controller
 
 		public event EventHandler VideoStopped {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Belronix.Sdk.Controller.SupersonicWebView.IVideoEventsListener, global::Com.Belronix.Sdk.Controller.SupersonicWebView.IVideoEventsListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Belronix.Sdk.Controller.IVideoEventsListener, global::Com.Belronix.Sdk.Controller.IVideoEventsListenerImplementor>(
 						ref weak_implementor_SetVideoEventsListener,
 						__CreateIVideoEventsListenerImplementor,
 						(@__v) => SetVideoEventsListener (@__v),
 						(__h) => __h.OnVideoStoppedHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Belronix.Sdk.Controller.SupersonicWebView.IVideoEventsListener, global::Com.Belronix.Sdk.Controller.SupersonicWebView.IVideoEventsListenerImplementor>(
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Belronix.Sdk.Controller.IVideoEventsListener, global::Com.Belronix.Sdk.Controller.IVideoEventsListenerImplementor>(
 						ref weak_implementor_SetVideoEventsListener,
 						(__v) => IVideoEventsListenerImplementor.__IsEmpty (__v),
 						(@__v) => SetVideoEventsListener (null),

@@ -491,7 +491,7 @@ namespace Com.Dravevia.Mediationsdk.Config {
 		static void n_LogConfigWarningMessage_Lcom_dravevia_mediationsdk_logger_DraveviaError_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Dravevia.Mediationsdk.Config.AbstractAdapterConfig __this = global::Java.Lang.Object.GetObject<global::Com.Dravevia.Mediationsdk.Config.AbstractAdapterConfig> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Dravevia.Mediationsdk.Logger.DraveviaError p0 = global::Java.Lang.Object.GetObject<global::Com.Dravevia.Mediationsdk.Logger.DraveviaError> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Dravevia.Mediationsdk.Logger.SupersonicError p0 = global::Java.Lang.Object.GetObject<global::Com.Dravevia.Mediationsdk.Logger.SupersonicError> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.LogConfigWarningMessage (p0);
 		}
 #pragma warning restore 0169
@@ -499,7 +499,7 @@ namespace Com.Dravevia.Mediationsdk.Config {
 		static IntPtr id_logConfigWarningMessage_Lcom_dravevia_mediationsdk_logger_DraveviaError_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dravevia.mediationsdk.config']/class[@name='AbstractAdapterConfig']/method[@name='logConfigWarningMessage' and count(parameter)=1 and parameter[1][@type='com.dravevia.mediationsdk.logger.DraveviaError']]"
 		[Register ("logConfigWarningMessage", "(Lcom/dravevia/mediationsdk/logger/DraveviaError;)V", "GetLogConfigWarningMessage_Lcom_dravevia_mediationsdk_logger_DraveviaError_Handler")]
-		protected virtual unsafe void LogConfigWarningMessage (global::Com.Dravevia.Mediationsdk.Logger.DraveviaError p0)
+		protected virtual unsafe void LogConfigWarningMessage (global::Com.Dravevia.Mediationsdk.Logger.SupersonicError p0)
 		{
 			if (id_logConfigWarningMessage_Lcom_dravevia_mediationsdk_logger_DraveviaError_ == IntPtr.Zero)
 				id_logConfigWarningMessage_Lcom_dravevia_mediationsdk_logger_DraveviaError_ = JNIEnv.GetMethodID (class_ref, "logConfigWarningMessage", "(Lcom/dravevia/mediationsdk/logger/DraveviaError;)V");

@@ -10,7 +10,7 @@ namespace Com.Dravevia.Mediationsdk.Sdk {
 		/// Resolved once per process when the type is first used, and shared by every invoker;
 		/// Validate tests handles against it, so it is never released here.
 		/// </summary>
-		static IntPtr java_class_ref = JNIEnv.FindClass ("com/dravevia/mediationsdk/sdk/RewardedVideoApi");
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/supersonic/mediationsdk/sdk/RewardedVideoApi");
 
 		IntPtr class_ref;
 

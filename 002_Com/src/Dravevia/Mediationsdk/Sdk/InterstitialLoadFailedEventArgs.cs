@@ -14,7 +14,7 @@ namespace Com.Dravevia.Mediationsdk.Sdk
 
 		global::Com.Dravevia.Mediationsdk.Logger.SupersonicError p0;
 		global::Com.Dravevia.Mediationsdk.Logger.SupersonicError error;
-		global::Com.Dravevia.Mediationsdk.Sdk.AbstractAdapter p1;
+		global::Com.Dravevia.Mediationsdk.AbstractAdapter p1;
 
 		public InterstitialLoadFailedEventArgs (global::Com.Dravevia.Mediationsdk.Logger.SupersonicError p0)
 		{
@@ -25,7 +25,7 @@ namespace Com.Dravevia.Mediationsdk.Sdk
 			get { return p0; }
 		}
 
-		public InterstitialLoadFailedEventArgs (global::Com.Dravevia.Mediationsdk.Logger.SupersonicError error, global::Com.Dravevia.Mediationsdk.Sdk.AbstractAdapter p1)
+		public InterstitialLoadFailedEventArgs (global::Com.Dravevia.Mediationsdk.Logger.SupersonicError error, global::Com.Dravevia.Mediationsdk.AbstractAdapter p1)
 		{
 			this.error = error;
 			this.p1 = p1;
@@ -35,7 +35,7 @@ namespace Com.Dravevia.Mediationsdk.Sdk
 			get { return error; }
 		}
 
-		public global::Com.Dravevia.Mediationsdk.Sdk.AbstractAdapter P1 {
+		public global::Com.Dravevia.Mediationsdk.AbstractAdapter P1 {
 			get { return p1; }
 		}
 	}

@@ -1,7 +1,6 @@
 namespace Com.Dravevia.Mediationsdk.Sdk
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.supersonic.mediationsdk.sdk']/interface[@name='RewardedVideoManagerListener']"
-	[global::Android.Runtime.Register ("com/supersonic/mediationsdk/sdk/RewardedVideoManagerListener", "", "Com.Supersonic.Mediationsdk.Sdk.IRewardedVideoManagerListenerInvoker")]
 	public partial interface IRewardedVideoManagerListener : global::Android.Runtime.IJavaObject {
 		/// <java-name>
 		/// onRewardedVideoAdClosed

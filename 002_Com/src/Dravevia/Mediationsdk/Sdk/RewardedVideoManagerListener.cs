@@ -4,37 +4,6 @@ using Android.Runtime;
 namespace Com.Dravevia.Mediationsdk.Sdk {
 	[Register ("com/dravevia/mediationsdk/sdk/RewardedVideoManagerListener", "", "Com.Dravevia.Mediationsdk.Sdk.IRewardedVideoManagerListenerInvoker")]
 	public partial interface IRewardedVideoManagerListener : IJavaObject {
-
-		/// <summary>
-		/// Each method mirrors one method of the Java listener interface. The parameter order and
-		/// types must stay in step with the Java signatures, because the invoker below resolves
-		/// methods by name and JNI descriptor.
-		/// </summary>
-		void OnRewardedVideoAdClosed (Com.Dravevia.Mediationsdk.AbstractAdapter p0);
-
-		void OnRewardedVideoAdOpened (Com.Dravevia.Mediationsdk.AbstractAdapter p0);
-
-		/// <summary>
-		/// The placement comes first and the adapter second, matching the Java descriptor order
-		/// used in the invoker.
-		/// </summary>
-		void OnRewardedVideoAdRewarded (Com.Dravevia.Mediationsdk.Model.Placement par0, Com.Dravevia.Mediationsdk.AbstractAdapter p1);
-
-		void OnRewardedVideoInitFail (Com.Dravevia.Mediationsdk.Logger.DraveviaError par0, Com.Dravevia.Mediationsdk.AbstractAdapter p1);
-
-		void OnRewardedVideoInitSuccess (Com.Dravevia.Mediationsdk.AbstractAdapter p0);
-
-		void OnRewardedVideoShowFail (Com.Dravevia.Mediationsdk.Logger.DraveviaError par0, Com.Dravevia.Mediationsdk.AbstractAdapter p1);
-
-		/// <summary>
-		/// The availability flag travels as a JNI boolean ('Z' in the descriptor), not as an
-		/// object, so no wrapper lookup is done for it.
-		/// </summary>
-		void OnVideoAvailabilityChanged (bool par0, Com.Dravevia.Mediationsdk.AbstractAdapter p1);
-
-		void OnVideoEnd (Com.Dravevia.Mediationsdk.AbstractAdapter p0);
-
-		void OnVideoStart (Com.Dravevia.Mediationsdk.AbstractAdapter p0);
 	}
 
 	[Register ("com/dravevia/mediationsdk/sdk/RewardedVideoManagerListener", DoNotGenerateAcw=true)]
@@ -194,7 +163,7 @@ namespace Com.Dravevia.Mediationsdk.Sdk {
 		static void n_OnRewardedVideoInitFail_Lcom_dravevia_mediationsdk_logger_DraveviaError_Lcom_dravevia_mediationsdk_AbstractAdapter_ (IntPtr jnienv, IntPtr native__this, IntPtr native_par0, IntPtr native_p1)
 		{
 			IRewardedVideoManagerListener __this = GetObject<IRewardedVideoManagerListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			Com.Dravevia.Mediationsdk.Logger.DraveviaError par0 = GetObject<Com.Dravevia.Mediationsdk.Logger.DraveviaError> (native_par0, JniHandleOwnership.DoNotTransfer);
+			Com.Dravevia.Mediationsdk.Logger.SupersonicError par0 = GetObject<Com.Dravevia.Mediationsdk.Logger.SupersonicError> (native_par0, JniHandleOwnership.DoNotTransfer);
 			Com.Dravevia.Mediationsdk.AbstractAdapter p1 = GetObject<Com.Dravevia.Mediationsdk.AbstractAdapter> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.OnRewardedVideoInitFail (par0, p1);
 		}
@@ -227,7 +196,7 @@ namespace Com.Dravevia.Mediationsdk.Sdk {
 		static void n_OnRewardedVideoShowFail_Lcom_dravevia_mediationsdk_logger_DraveviaError_Lcom_dravevia_mediationsdk_AbstractAdapter_ (IntPtr jnienv, IntPtr native__this, IntPtr native_par0, IntPtr native_p1)
 		{
 			IRewardedVideoManagerListener __this = GetObject<IRewardedVideoManagerListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			Com.Dravevia.Mediationsdk.Logger.DraveviaError par0 = GetObject<Com.Dravevia.Mediationsdk.Logger.DraveviaError> (native_par0, JniHandleOwnership.DoNotTransfer);
+			Com.Dravevia.Mediationsdk.Logger.SupersonicError par0 = GetObject<Com.Dravevia.Mediationsdk.Logger.SupersonicError> (native_par0, JniHandleOwnership.DoNotTransfer);
 			Com.Dravevia.Mediationsdk.AbstractAdapter p1 = GetObject<Com.Dravevia.Mediationsdk.AbstractAdapter> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.OnRewardedVideoShowFail (par0, p1);
 		}
@@ -321,7 +290,7 @@ namespace Com.Dravevia.Mediationsdk.Sdk {
 			JNIEnv.CallVoidMethod (Handle, id_onRewardedVideoAdRewarded_Lcom_dravevia_mediationsdk_model_Placement_Lcom_dravevia_mediationsdk_AbstractAdapter_, __args);
 		}
 
-		public unsafe void OnRewardedVideoInitFail (Com.Dravevia.Mediationsdk.Logger.DraveviaError par0, Com.Dravevia.Mediationsdk.AbstractAdapter p1)
+		public unsafe void OnRewardedVideoInitFail (Com.Dravevia.Mediationsdk.Logger.SupersonicError par0, Com.Dravevia.Mediationsdk.AbstractAdapter p1)
 		{
 			if (id_onRewardedVideoInitFail_Lcom_dravevia_mediationsdk_logger_DraveviaError_Lcom_dravevia_mediationsdk_AbstractAdapter_ == IntPtr.Zero)
 				id_onRewardedVideoInitFail_Lcom_dravevia_mediationsdk_logger_DraveviaError_Lcom_dravevia_mediationsdk_AbstractAdapter_ = JNIEnv.GetMethodID (class_ref, "onRewardedVideoInitFail", "(Lcom/dravevia/mediationsdk/logger/DraveviaError;Lcom/dravevia/mediationsdk/AbstractAdapter;)V");
@@ -340,7 +309,7 @@ namespace Com.Dravevia.Mediationsdk.Sdk {
 			JNIEnv.CallVoidMethod (Handle, id_onRewardedVideoInitSuccess_Lcom_dravevia_mediationsdk_AbstractAdapter_, __args);
 		}
 
-		public unsafe void OnRewardedVideoShowFail (Com.Dravevia.Mediationsdk.Logger.DraveviaError par0, Com.Dravevia.Mediationsdk.AbstractAdapter p1)
+		public unsafe void OnRewardedVideoShowFail (Com.Dravevia.Mediationsdk.Logger.SupersonicError par0, Com.Dravevia.Mediationsdk.AbstractAdapter p1)
 		{
 			if (id_onRewardedVideoShowFail_Lcom_dravevia_mediationsdk_logger_DraveviaError_Lcom_dravevia_mediationsdk_AbstractAdapter_ == IntPtr.Zero)
 				id_onRewardedVideoShowFail_Lcom_dravevia_mediationsdk_logger_DraveviaError_Lcom_dravevia_mediationsdk_AbstractAdapter_ = JNIEnv.GetMethodID (class_ref, "onRewardedVideoShowFail", "(Lcom/dravevia/mediationsdk/logger/DraveviaError;Lcom/dravevia/mediationsdk/AbstractAdapter;)V");

@@ -30,7 +30,7 @@ namespace Com.Dravevia.Mediationsdk.Sdk
 
 		public EventHandler<RewardedVideoAdClosedEventArgs> OnRewardedVideoAdClosedHandler;
 
-		public void OnRewardedVideoAdClosed (Com.Dravevia.Mediationsdk.Sdk.AbstractAdapter p0)
+		public void OnRewardedVideoAdClosed (Com.Dravevia.Mediationsdk.AbstractAdapter p0)
 		{
 			// Handlers are copied to a local first, so one that is removed on another thread
 			// between the null check and the call cannot cause a null dereference.
@@ -41,7 +41,7 @@ namespace Com.Dravevia.Mediationsdk.Sdk
 
 		public EventHandler<RewardedVideoAdOpenedEventArgs> OnRewardedVideoAdOpenedHandler;
 
-		public void OnRewardedVideoAdOpened (Com.Dravevia.Mediationsdk.Sdk.AbstractAdapter p0)
+		public void OnRewardedVideoAdOpened (Com.Dravevia.Mediationsdk.AbstractAdapter p0)
 		{
 			var __h = OnRewardedVideoAdOpenedHandler;
 			if (__h != null)
@@ -54,7 +54,7 @@ namespace Com.Dravevia.Mediationsdk.Sdk
 		/// The placement comes first and the adapter second, the same order
 		/// RewardedVideoAdRewardedEventArgs receives them.
 		/// </summary>
-		public void OnRewardedVideoAdRewarded (Com.Dravevia.Mediationsdk.Model.Placement par0, Com.Dravevia.Mediationsdk.Sdk.AbstractAdapter p1)
+		public void OnRewardedVideoAdRewarded (Com.Dravevia.Mediationsdk.Model.Placement par0, Com.Dravevia.Mediationsdk.AbstractAdapter p1)
 		{
 			var __h = OnRewardedVideoAdRewardedHandler;
 			if (__h != null)
@@ -67,7 +67,7 @@ namespace Com.Dravevia.Mediationsdk.Sdk
 		/// The error precedes the adapter here and in OnRewardedVideoShowFail; both event args keep
 		/// that order.
 		/// </summary>
-		public void OnRewardedVideoInitFail (Com.Dravevia.Mediationsdk.Logger.DraveviaError par0, Com.Dravevia.Mediationsdk.Sdk.AbstractAdapter p1)
+		public void OnRewardedVideoInitFail (Com.Dravevia.Mediationsdk.Logger.SupersonicError par0, Com.Dravevia.Mediationsdk.AbstractAdapter p1)
 		{
 			var __h = OnRewardedVideoInitFailHandler;
 			if (__h != null)
@@ -76,7 +76,7 @@ namespace Com.Dravevia.Mediationsdk.Sdk
 
 		public EventHandler<RewardedVideoInitSuccessEventArgs> OnRewardedVideoInitSuccessHandler;
 
-		public void OnRewardedVideoInitSuccess (Com.Dravevia.Mediationsdk.Sdk.AbstractAdapter p0)
+		public void OnRewardedVideoInitSuccess (Com.Dravevia.Mediationsdk.AbstractAdapter p0)
 		{
 			var __h = OnRewardedVideoInitSuccessHandler;
 			if (__h != null)
@@ -85,7 +85,7 @@ namespace Com.Dravevia.Mediationsdk.Sdk
 
 		public EventHandler<RewardedVideoShowFailEventArgs> OnRewardedVideoShowFailHandler;
 
-		public void OnRewardedVideoShowFail (Com.Dravevia.Mediationsdk.Logger.DraveviaError par0, Com.Dravevia.Mediationsdk.Sdk.AbstractAdapter p1)
+		public void OnRewardedVideoShowFail (Com.Dravevia.Mediationsdk.Logger.SupersonicError par0, Com.Dravevia.Mediationsdk.AbstractAdapter p1)
 		{
 			var __h = OnRewardedVideoShowFailHandler;
 			if (__h != null)
@@ -98,7 +98,7 @@ namespace Com.Dravevia.Mediationsdk.Sdk
 		/// par0 carries the new availability state; it is passed through unchanged with the
 		/// adapter.
 		/// </summary>
-		public void OnVideoAvailabilityChanged (bool par0, Com.Dravevia.Mediationsdk.Sdk.AbstractAdapter p1)
+		public void OnVideoAvailabilityChanged (bool par0, Com.Dravevia.Mediationsdk.AbstractAdapter p1)
 		{
 			var __h = OnVideoAvailabilityChangedHandler;
 			if (__h != null)
@@ -107,7 +107,7 @@ namespace Com.Dravevia.Mediationsdk.Sdk
 
 		public EventHandler<VideoEndEventArgs> OnVideoEndHandler;
 
-		public void OnVideoEnd (Com.Dravevia.Mediationsdk.Sdk.AbstractAdapter p0)
+		public void OnVideoEnd (Com.Dravevia.Mediationsdk.AbstractAdapter p0)
 		{
 			var __h = OnVideoEndHandler;
 			if (__h != null)
@@ -116,7 +116,7 @@ namespace Com.Dravevia.Mediationsdk.Sdk
 
 		public EventHandler<VideoStartEventArgs> OnVideoStartHandler;
 
-		public void OnVideoStart (Com.Dravevia.Mediationsdk.Sdk.AbstractAdapter p0)
+		public void OnVideoStart (Com.Dravevia.Mediationsdk.AbstractAdapter p0)
 		{
 			var __h = OnVideoStartHandler;
 			if (__h != null)

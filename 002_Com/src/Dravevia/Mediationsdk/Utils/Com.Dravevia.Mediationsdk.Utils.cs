@@ -543,7 +543,7 @@ namespace Com.Dravevia.Mediationsdk.Utils {
 		/// The member name keeps the spelling of the Java method getReponseError; renaming either
 		/// side breaks the Register binding.
 		/// </summary>
-		public virtual unsafe global::Com.Dravevia.Mediationsdk.Logger.DraveviaError ReponseError {
+		public virtual unsafe global::Com.Dravevia.Mediationsdk.Logger.SupersonicError ReponseError {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.dravevia.mediationsdk.utils']/class[@name='ServerResponseWrapper']/method[@name='getReponseError' and count(parameter)=0]"
 			[Register ("getReponseError", "()Lcom/dravevia/mediationsdk/logger/DraveviaError;", "GetGetReponseErrorHandler")]
 			get {
@@ -552,9 +552,9 @@ namespace Com.Dravevia.Mediationsdk.Utils {
 				if (id_getReponseError == IntPtr.Zero)
 					id_getReponseError = JNIEnv.GetMethodID (class_ref, "getReponseError", "()Lcom/dravevia/mediationsdk/logger/DraveviaError;");
 				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Com.Dravevia.Mediationsdk.Logger.DraveviaError> (JNIEnv.CallObjectMethod  (Handle, id_getReponseError), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Dravevia.Mediationsdk.Logger.SupersonicError> (JNIEnv.CallObjectMethod  (Handle, id_getReponseError), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Dravevia.Mediationsdk.Logger.DraveviaError> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReponseError", "()Lcom/dravevia/mediationsdk/logger/DraveviaError;")), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Dravevia.Mediationsdk.Logger.SupersonicError> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReponseError", "()Lcom/dravevia/mediationsdk/logger/DraveviaError;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
