@@ -23,7 +23,6 @@ namespace StandIn
         internal static readonly List<Dialog> Dialogs = new List<Dialog> ();
         internal static readonly List<string> Toasts = new List<string> (), Opened = new List<string> ();
         internal static string Clipboard, Crash;
-        internal static bool Booted;
         static int pending;
 
         internal static object Top => Stack.LastOrDefault ();
@@ -34,7 +33,7 @@ namespace StandIn
         internal static void Reset ()
         {
             AppHandle = IntPtr.Zero; Stack.Clear (); Dialogs.Clear (); Toasts.Clear (); Opened.Clear ();
-            Clipboard = Crash = null; Booted = false; pending = 0;
+            Clipboard = Crash = null; pending = 0;
             SharedPreferences.Cache.Clear ();
             SynchronizationContext.SetSynchronizationContext (new UiContext ());
         }
@@ -49,6 +48,8 @@ namespace StandIn
 
         internal static void Launch (Intent intent)
         {
+            if (Crash != null)
+                return;
             if (intent.Action == Intent.ActionView) {
                 Opened.Add (intent.Data?.ToString ());
                 Push (intent.Data?.ToString ());

@@ -151,8 +151,6 @@ namespace Android.Views
 
         public static LayoutInflater From (Context context) => new LayoutInflater (context);
 
-        public View Inflate (int resource, ViewGroup root) => Inflate (resource, root, root != null);
-
         public View Inflate (int resource, ViewGroup root, bool attachToRoot)
         {
             var view = StandIn.Res.Inflate (context, resource);

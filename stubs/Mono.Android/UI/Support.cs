@@ -25,13 +25,11 @@ namespace Android.Support.V4.App
     public partial class Fragment : Java.Lang.Object
     {
         public FragmentActivity Activity { get; internal set; }
-        public Android.Views.View View { get; internal set; }
         public virtual Android.Views.View OnCreateView (Android.Views.LayoutInflater inflater, Android.Views.ViewGroup container, Bundle savedInstanceState) => null;
         public void StartActivity (Intent intent) => Activity.StartActivity (intent);
     }
 
-    /// <summary>Pages are fragments: a page is made by attaching the fragment and creating its view, and
-    /// unmade by dropping its view (the fragment is kept).</summary>
+    /// <summary>Pages are fragments: a page is made by attaching the fragment and creating its view.</summary>
     [Register ("android/support/v4/app/FragmentPagerAdapter", DoNotGenerateAcw = true)]
     public abstract partial class FragmentPagerAdapter : Android.Support.V4.View.PagerAdapter
     {
@@ -43,10 +41,8 @@ namespace Android.Support.V4.App
         {
             var f = GetItem (position);
             f.Activity = fm.Activity;
-            return f.View = f.OnCreateView (Android.Views.LayoutInflater.From (fm.Activity), container, null);
+            return f.OnCreateView (Android.Views.LayoutInflater.From (fm.Activity), container, null);
         }
-
-        internal override void DropPage (int position) => GetItem (position).View = null;
     }
 }
 
@@ -58,7 +54,6 @@ namespace Android.Support.V4.View
         public abstract int Count { get; }
         public virtual Java.Lang.ICharSequence GetPageTitleFormatted (int position) => null;
         internal abstract Android.Views.View MakePage (Android.Views.ViewGroup container, int position);
-        internal abstract void DropPage (int position);
     }
 
     /// <summary>Keeps the current page and its neighbours made (once the activity has laid out), as the real pager does.</summary>
@@ -108,7 +103,6 @@ namespace Android.Support.V4.View
         {
             ChildList.Remove (Pages [position]);
             Pages.Remove (position);
-            adapter.DropPage (position);
         }
     }
 }

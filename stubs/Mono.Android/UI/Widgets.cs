@@ -116,20 +116,14 @@ namespace Android.Widget
 
         public partial class ItemClickEventArgs : EventArgs
         {
-            public ItemClickEventArgs (AdapterView parent, View view, int position, long id) { Parent = parent; View = view; Position = position; Id = id; }
-            public AdapterView Parent { get; }
-            public View View { get; }
+            public ItemClickEventArgs (AdapterView parent, View view, int position, long id) { Position = position; }
             public int Position { get; }
-            public long Id { get; }
         }
 
         public partial class ItemSelectedEventArgs : EventArgs
         {
-            public ItemSelectedEventArgs (AdapterView parent, View view, int position, long id) { Parent = parent; View = view; Position = position; Id = id; }
-            public AdapterView Parent { get; }
-            public View View { get; }
+            public ItemSelectedEventArgs (AdapterView parent, View view, int position, long id) { Position = position; }
             public int Position { get; }
-            public long Id { get; }
         }
     }
 
