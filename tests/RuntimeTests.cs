@@ -24,6 +24,15 @@ namespace Tests
         }
 
         [Fact]
+        public void AJavaObjectOfAnInterfaceComesOutAsItsInvoker ()
+        {
+            StandIn.Sdks.JavaSdks.Register ();
+            var mediation = Com.Dravevia.Mediationsdk.Sdk.SupersonicFactory.Instance;
+            Assert.Equal ("Com.Dravevia.Mediationsdk.Sdk.ISupersonicInvoker", mediation.GetType ().FullName);
+            Assert.Same (mediation, Com.Dravevia.Mediationsdk.Sdk.SupersonicFactory.Instance);
+        }
+
+        [Fact]
         public void CallFromJavaReachesTheManagedListenerWithConvertedArguments ()
         {
             var listener = new SessionListener ();
