@@ -10,8 +10,6 @@ namespace Android.Runtime
 {
 	public static partial class JNIEnv
 	{
-		public static IntPtr Handle => IntPtr.Zero;
-
 		static unsafe object Virtual (IntPtr jobject, IntPtr jmethod, JValue* parms)
 		{
 			var m = Jvm.Member (jmethod);
@@ -66,27 +64,20 @@ namespace Android.Runtime
 		// ---- references ----
 
 		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
-		public static IntPtr NewLocalRef (IntPtr jobject) => jobject;
 		public static void DeleteGlobalRef (IntPtr jobject) { }
 		public static void DeleteLocalRef (IntPtr jobject) { }
-		public static void DeleteWeakGlobalRef (IntPtr jobject) { }
 
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
-		public static IntPtr ToJniHandle (IJavaObject value) => ToLocalJniHandle (value);
 
 		// ---- strings ----
 
 		public static IntPtr NewString (string text) => text == null ? IntPtr.Zero : Jvm.HandleOf (text);
-		public static IntPtr NewString (Java.Lang.ICharSequence text) => text == null ? IntPtr.Zero : NewString (text.ToString ());
 
 		public static string GetString (IntPtr value, JniHandleOwnership transfer) => Jvm.Deref (value)?.ToString ();
-
-		public static string GetCharSequence (IntPtr jobject, JniHandleOwnership transfer) => GetString (jobject, transfer);
 
 		// ---- arrays: a Java array is a .NET array of VM-level values ----
 
 		public static IntPtr NewArray<T> (T[] array) => array == null ? IntPtr.Zero : Jvm.HandleOf (ToVmArray (array));
-		public static IntPtr NewArray (Array array, Type elementType) => array == null ? IntPtr.Zero : Jvm.HandleOf (ToVmArray (array));
 
 		static Array ToVmArray (Array array)
 		{
@@ -122,8 +113,6 @@ namespace Android.Runtime
 				Array.Copy (v, target, Math.Min (v.Length, target.Length));
 			}
 		}
-
-		public static int GetArrayLength (IntPtr array_ptr) => (Jvm.Deref (array_ptr) as Array)?.Length ?? 0;
 
 		// ---- object creation ----
 
@@ -172,7 +161,5 @@ namespace Android.Runtime
 		{
 			fixed (JValue* p = constructorParameters) FinishCreateInstance (instance, jclass, constructorId, p);
 		}
-
-		public static IntPtr AllocObject (string jniClassName) => StartCreateInstance (jniClassName, "()V", (JValue[]) null);
 	}
 }

@@ -36,8 +36,6 @@ namespace Java.Lang
 
 		protected virtual Type ThresholdType => typeof (Object);
 
-		public IntPtr PeerReference => handle;
-
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
 			if (Jvm.BindPeer (value, this))
@@ -101,8 +99,6 @@ namespace Java.Lang
 
 		public override int GetHashCode () => handle.GetHashCode ();
 
-		public Class Class => new Class (JNIEnv.GetObjectClass (handle), JniHandleOwnership.DoNotTransfer);
-
 		public void Dispose ()
 		{
 			Dispose (true);
@@ -111,22 +107,12 @@ namespace Java.Lang
 
 		protected virtual void Dispose (bool disposing) { }
 
-		public T JavaCast<T> () where T : class => GetObject<T> (handle, JniHandleOwnership.DoNotTransfer);
-
-		public static implicit operator Object (string value) => value == null ? null : new String (value);
-		public static implicit operator Object (bool value) => new Boolean (value);
-		public static implicit operator Object (int value) => new Integer (value);
-		public static implicit operator Object (long value) => new Long (value);
-		public static explicit operator string (Object value) => value?.ToString ();
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
-	public abstract class Enum : Object, IComparable
+	public abstract class Enum : Object
 	{
 		protected Enum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public string Name () => (string) Jvm.Call (Jvm.Deref (Handle), "name", "()Ljava/lang/String;");
-		public int Ordinal () => Convert.ToInt32 (Jvm.Call (Jvm.Deref (Handle), "ordinal", "()I"));
-		public int CompareTo (object obj) => Ordinal ().CompareTo ((obj as Enum)?.Ordinal () ?? 0);
 	}
 
 	[Register ("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]
@@ -150,10 +136,6 @@ namespace Java.Lang
 		protected Number (object value) : base (Jvm.HandleOf (value), JniHandleOwnership.DoNotTransfer) { }
 		protected Number (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		internal object Value => Jvm.Deref (Handle);
-		public int IntValue () => Convert.ToInt32 (Value);
-		public long LongValue () => Convert.ToInt64 (Value);
-		public double DoubleValue () => Convert.ToDouble (Value);
-		public float FloatValue () => Convert.ToSingle (Value);
 		public override string ToString () => Convert.ToString (Value, System.Globalization.CultureInfo.InvariantCulture);
 	}
 
@@ -172,7 +154,6 @@ namespace Java.Lang
 	{
 		public Integer (int value) : base (value) { }
 		public Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public static explicit operator int (Integer value) => value.IntValue ();
 	}
 
 	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
@@ -180,15 +161,12 @@ namespace Java.Lang
 	{
 		public Long (long value) : base (value) { }
 		public Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public static explicit operator long (Long value) => value.LongValue ();
 	}
 
 	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
 	public sealed class Class : Object
 	{
 		public Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public string Name => ((JavaClassRef) Jvm.Deref (Handle)).Name.Replace ('/', '.');
-		public static Class FromType (Type type) => new Class (JNIEnv.FindClass (type), JniHandleOwnership.DoNotTransfer);
 	}
 
 	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
@@ -212,25 +190,10 @@ namespace Java.Lang
 		public int Length () => ToString ().Length;
 	}
 
-	/// <summary>A managed Runnable around an action.</summary>
-	public sealed class Runnable : Object, IRunnable
-	{
-		readonly Action action;
-		public Runnable (Action handler) { action = handler; }
-		public void Run () => action ();
-	}
-
 	[Register ("java/lang/Thread", DoNotGenerateAcw = true)]
-	public class Thread : Object, IRunnable
+	public class Thread : Object
 	{
-		readonly Action action;
-		public Thread () { }
-		public Thread (Action runHandler) { action = runHandler; }
-		public Thread (IRunnable runnable) { action = runnable.Run; }
 		protected Thread (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public virtual void Run () => action?.Invoke ();
-		public void Start () => new System.Threading.Thread (Run) { IsBackground = true }.Start ();
-		public static void Sleep (long millis) => System.Threading.Thread.Sleep ((int) millis);
 	}
 
 	/// <summary>A Java exception: a managed exception carrying its Java object.</summary>
@@ -247,7 +210,6 @@ namespace Java.Lang
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer) { handle = value; }
 		public void Dispose () { Dispose (true); }
 		protected virtual void Dispose (bool disposing) { }
-		public static Throwable FromException (System.Exception e) => e as Throwable ?? new Throwable (e.Message);
 	}
 
 	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]

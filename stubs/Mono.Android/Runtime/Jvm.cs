@@ -327,15 +327,6 @@ namespace StandIn
             return Default (signature);
         }
 
-        /// <summary>Creates an object of a Java class and runs its constructor.</summary>
-        public static object New (string className, string signature, params object[] args)
-        {
-            var t = StandIn (className);
-            object o = t != null ? Activator.CreateInstance (t) : new JavaInstance (className);
-            Construct (o, signature, args);
-            return o;
-        }
-
         internal static void Construct (object o, string signature, object[] args)
         {
             var m = o is JavaInstance ? FindStandInMember (o.GetType (), "<init>", signature, args.Length, false) : null;

@@ -75,6 +75,5 @@ namespace StandIn
         static readonly List<string> shown = new List<string> ();
         public static void Show (string what) { lock (shown) shown.Add (what); }
         public static IReadOnlyList<string> Shown { get { lock (shown) return shown.ToArray (); } }
-        public static void Clear () { lock (shown) shown.Clear (); }
     }
 }

@@ -53,8 +53,6 @@ namespace Android.Runtime
 		[FieldOffset (0)] internal double d;
 		[FieldOffset (0)] internal IntPtr l;
 
-		public static JValue Zero = new JValue ((IntPtr) 0);
-
 		public JValue (bool value) : this () { z = value; }
 		public JValue (sbyte value) : this () { b = value; }
 		public JValue (char value) : this () { c = value; }
