@@ -106,7 +106,6 @@ namespace Java.Lang
 		}
 
 		protected virtual void Dispose (bool disposing) { }
-
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
