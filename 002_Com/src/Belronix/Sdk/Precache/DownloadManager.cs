@@ -48,7 +48,7 @@ namespace Com.Belronix.Sdk.Precache
 
             public Java.Lang.Object Call()
             {
-                return Call();  
+                return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "call", "()Ljava/lang/Object;")), JniHandleOwnership.TransferLocalRef);
             }
 
                         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.belronix.sdk.precache']/class[@name='DownloadManager.FileWorkerThread']/constructor[@name='DownloadManager.FileWorkerThread' and count(parameter)=6 and parameter[1][@type='com.belronix.sdk.precache.DownloadManager'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='long'] and parameter[6][@type='java.lang.String']]"
