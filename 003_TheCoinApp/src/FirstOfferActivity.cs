@@ -64,8 +64,13 @@ namespace TheCoinApp
                 };
                 // Requires a current user; the server's "Response" field decides whether the offer
                 // is opened.
-                JObject resp = await gVariables.getMobileService().InvokeApiAsync<JObject>("FirstOffer", HttpMethod.Post, args);
-                if (resp.GetValue ("Response").ToString() == "Success") {
+                JObject resp = null;
+                try {
+                    resp = await gVariables.getMobileService().InvokeApiAsync<JObject>("FirstOffer", HttpMethod.Post, args);
+                } catch (Exception) {
+                    resp = null;
+                }
+                if (resp?.GetValue ("Response")?.ToString() == "Success") {
                     Android.Net.Uri uri = Android.Net.Uri.Parse("http://mobverify.com/sl2.php?uid=YOUR_OFFER_UID");
                     Intent intent = new Intent(Intent.ActionView, uri);
                     StartActivity(intent);
