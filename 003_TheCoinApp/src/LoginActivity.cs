@@ -59,7 +59,12 @@ namespace TheCoinApp
                 if (gVariables.getSharedPreferences().Contains("Id"))
                 {
                     string Id = gVariables.getSharedPreferences().GetString("Id", null);
-                    gVariables.setCurrentUser(await GetUserById(Id));
+                    User storedUser = await GetUserById(Id);
+                    if (storedUser == null)
+                    {
+                        throw new InvalidOperationException("Stored user could not be loaded.");
+                    }
+                    gVariables.setCurrentUser(storedUser);
                     Intent home = new Intent(this, typeof(HomeActivity));
                     home.AddFlags(ActivityFlags.ClearTop);
                     // Constants are awaited before HomeActivity starts, so the home screen opens
@@ -99,13 +104,22 @@ namespace TheCoinApp
             try
             {
                 // Both controls stay disabled while the request runs. WrongCredentials re-enables
-                // them after its alert is dismissed.
+                // them after its alert is dismissed, and a failed request right away.
                 btnLogin.Enabled = false;
                 lblRegister.Enabled = false;
 
                 gVariables.getProgressDialog().Show();
                 // Login runs as a separate task, so its UI work must go through RunOnUiThread.
-                Task.Factory.StartNew(() => Login());
+                Task.Run(() => Login()).ContinueWith(t =>
+                {
+                    Console.WriteLine(t.Exception);
+                    RunOnUiThread(() =>
+                    {
+                        gVariables.getProgressDialog().Dismiss();
+                        btnLogin.Enabled = true;
+                        lblRegister.Enabled = true;
+                    });
+                }, TaskContinuationOptions.OnlyOnFaulted);
             }
             catch
             {
