@@ -279,6 +279,8 @@ namespace TheCoinApp
                             instrInstall.SetPositiveButton("OK", (EventHandler<DialogClickEventArgs>)null);
                             instrInstall.SetOnDismissListener(new GlobalVariables.OnDismissListener(async () =>
                             {
+                              try
+                              {
                                 Dictionary<string, string> firstInstall = new Dictionary<string, string>();
                                 firstInstall.Add("id", gVariables.getCurrentUser().Id);
 
@@ -300,6 +302,13 @@ namespace TheCoinApp
 
                                 listItems.Remove(listItems[e.Position]);
                                 listView.Adapter = new HomeListAdapter(Activity, listItems);
+                              }
+                              catch (Exception)
+                              {
+                                Intent errorActivity = new Intent(Activity, typeof(ErrorActivity));
+                                errorActivity.AddFlags(ActivityFlags.ClearTop);
+                                StartActivity(errorActivity);
+                              }
                             }));
                             instrInstall.SetMessage("Wait 1-3 minutes after running the sponsored app to receive the Coins! Click 'Refresh' icon on the top-right to manually check if you have received the Coins!");
                             instrInstall.Show();
