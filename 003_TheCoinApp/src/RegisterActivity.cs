@@ -58,7 +58,7 @@ namespace TheCoinApp
 
 		private void btnRegister_Click (object sender, EventArgs e)
 		{
-			// Both controls stay disabled until a validation failure re-enables them, preventing a
+			// Both controls stay disabled until a validation failure or an error re-enables them, preventing a
 			// second submission while one is running.
 			btnRegister.Enabled = false;
 			lblLogin.Enabled = false;
@@ -69,7 +69,15 @@ namespace TheCoinApp
 			try {
 				// The try here only covers starting the task; exceptions thrown inside Register
 				// stay in the task and never reach this catch.
-				Task.Factory.StartNew (() => Register ());
+				Task.Factory.StartNew (() => Register ()).Unwrap ().ContinueWith (t => RunOnUiThread (() => {
+					Console.WriteLine (t.Exception);
+					gVariables.getProgressDialog ().Dismiss ();
+					btnRegister.Enabled = true;
+					lblLogin.Enabled = true;
+					Intent errorIntent = new Intent (this, typeof(ErrorActivity));
+					errorIntent.AddFlags (ActivityFlags.ClearTop);
+					StartActivity (errorIntent);
+				}), TaskContinuationOptions.OnlyOnFaulted);
 			} catch {
 				Intent intent = new Intent (this, typeof(ErrorActivity));
 				intent.AddFlags (ActivityFlags.ClearTop);
