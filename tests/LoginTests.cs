@@ -48,6 +48,19 @@ namespace Tests
         }
 
         [Fact]
+        public void ALoginThatCannotReachTheServerGivesTheFormBack ()
+        {
+            TestDevice.OnOwnServer (server => {
+                server.Stop ();
+                var screen = LogIn (TestDevice.Launch (), "nobody", "secret1");
+                Assert.StartsWith ("== activity: LoginActivity", screen);
+                Assert.DoesNotContain ("progress:", screen);
+                Assert.Contains ("[btnLogin] Button \"LOGIN\"\n", screen);
+                Assert.Contains ("[lblRegister] TextView \"Register\"\n", screen);
+            });
+        }
+
+        [Fact]
         public void ASignedInUserRelaunchesStraightToHomeButAFailedLoginIsNotKept ()
         {
             RegisterTests.AtHome (false, out var name);

@@ -96,5 +96,16 @@ namespace Tests
             Has (screen, "== activity: HomeActivity", "[lblCoins] TextView \"500\"");
             Assert.DoesNotMatch ("Rate us!|First App Install!", screen);
         }
+
+        [Fact]
+        public void FirstInstallWithTheServerGoneShowsTheErrorScreen ()
+        {
+            TestDevice.OnOwnServer (server => {
+                var phone = AtHome (out _);
+                Tap (phone, "First App Install!");
+                server.Stop ();
+                Assert.StartsWith ("== activity: ErrorActivity", phone.Command ("ok"));
+            });
+        }
     }
 }

@@ -61,6 +61,26 @@ namespace Tests
         }
 
         [Fact]
+        public void WithTheServerGoneRegisterShowsTheErrorScreenAndTheFirstOfferGoesHome ()
+        {
+            TestDevice.OnOwnServer (server => {
+                server.Stop ();
+                var phone = TestDevice.Launch ();
+                Assert.StartsWith ("== activity: ErrorActivity", Register (phone, TestDevice.NewUsername ()));
+                var screen = phone.Command ("back");
+                Assert.DoesNotContain ("progress:", screen);
+                Assert.Contains ("[btnRegister] Button \"REGISTER\"\n", screen);
+            });
+            TestDevice.OnOwnServer (server => {
+                var phone = TestDevice.Launch ();
+                Register (phone, TestDevice.NewUsername ());
+                phone.Command ("tap btnInstall");
+                server.Stop ();
+                Assert.StartsWith ("== activity: HomeActivity", phone.Command ("ok"));
+            });
+        }
+
+        [Fact]
         public void FirstOfferSkipGoesToLoginWhichOpensTheSignedInHome ()
         {
             var screen = AtHome (false, out var name).Screen ();

@@ -54,15 +54,17 @@ namespace MobileBackend
             return new Server(app, new Uri(address).Port);
         }
 
+        /// <summary>Runs off the caller's synchronization context (a test's may be the device's main
+        /// thread, which would wait on itself).</summary>
         public void Stop()
         {
-            app.StopAsync().GetAwaiter().GetResult();
+            Task.Run(() => app.StopAsync()).GetAwaiter().GetResult();
         }
 
         public void Dispose()
         {
             Stop();
-            app.DisposeAsync().AsTask().GetAwaiter().GetResult();
+            Task.Run(() => app.DisposeAsync().AsTask()).GetAwaiter().GetResult();
         }
 
         /// <summary>The caller (Program or a test) decides when to stop, not the console.</summary>
