@@ -1,5 +1,5 @@
 // Stand-in for the phone: boots the app as Android does (its [Application], then its MainLauncher
-// activity), runs the main thread's queue, and takes the typed commands of PLAN.md, printing the
+// activity), runs the main thread's queue, and takes the typed commands listed in README, printing the
 // screen after each. Settings: COINAPP_DATA, COINAPP_DEVICE_ID, COINAPP_RESOURCES (see README).
 using System;
 using System.Collections.Generic;
