@@ -29,7 +29,7 @@ namespace TheCoinApp
         public ListView listView;
         public List<HomeListItem> listItems;
         View view;
-        GarberenThings initializeGarberen;
+        GarberenThings garberen;
         GlobalVariables gVariables;
         bool initialized = false;
 
@@ -111,16 +111,16 @@ namespace TheCoinApp
                     listView.Adapter = new HomeListAdapter(Activity, listItems);
                     listView.ItemClick += listView_ItemClick;
 
-                    initializeGarberen = new GarberenThings(Activity);
+                    garberen = new GarberenThings(Activity);
 
                     initialized = true;
                 }
             }
             catch (Exception)
             {
-                Intent mainActivity = new Intent(Activity, typeof(ErrorActivity));
-                mainActivity.AddFlags(ActivityFlags.ClearTop);
-                StartActivity(mainActivity);
+                Intent errorActivity = new Intent(Activity, typeof(ErrorActivity));
+                errorActivity.AddFlags(ActivityFlags.ClearTop);
+                StartActivity(errorActivity);
             }
 
             return view;
@@ -144,10 +144,10 @@ namespace TheCoinApp
                         Dictionary<string, string> dayCheckIn = new Dictionary<string, string>();
                         dayCheckIn.Add("id", gVariables.getCurrentUser().Id);
 
-                        JObject resultes = await gVariables.getMobileService()
+                        JObject checkInResult = await gVariables.getMobileService()
                                                .InvokeApiAsync<JObject>("DailyCheckIn", HttpMethod.Post, dayCheckIn);
 
-                        if (resultes.GetValue("Added").ToString() == "true")
+                        if (checkInResult.GetValue("Added").ToString() == "true")
                         {
                             gVariables.setCurrentUser(await getCurrentUser());
                             Activity.FindViewById<TextView>(Resource.Id.lblCoins).Text = string.Format("{0:N0}", gVariables.getCurrentUser().Coins).Replace(',', ' ');
@@ -202,9 +202,9 @@ namespace TheCoinApp
                             {
                                 NXApps();
                                 
-                                var instructions = gVariables.getSharedPreferences().Edit();
-                                instructions.PutBoolean("FirstTimeOfferwall", true);
-                                instructions.Apply();
+                                var editor = gVariables.getSharedPreferences().Edit();
+                                editor.PutBoolean("FirstTimeOfferwall", true);
+                                editor.Apply();
                             }));
                             alertInd.Show();
                         }
@@ -221,9 +221,9 @@ namespace TheCoinApp
                             {
                                 GarberenVidsApps();
                                 
-                                var instructions = gVariables.getSharedPreferences().Edit();
-                                instructions.PutBoolean("FirstTimeOfferwall", true);
-                                instructions.Apply();
+                                var editor = gVariables.getSharedPreferences().Edit();
+                                editor.PutBoolean("FirstTimeOfferwall", true);
+                                editor.Apply();
                             }));
                             alertInd.Show();
                         }
@@ -240,9 +240,9 @@ namespace TheCoinApp
                             {
                                 SonicApps();
                                 
-                                var instructions = gVariables.getSharedPreferences().Edit();
-                                instructions.PutBoolean("FirstTimeOfferwall", true);
-                                instructions.Apply();
+                                var editor = gVariables.getSharedPreferences().Edit();
+                                editor.PutBoolean("FirstTimeOfferwall", true);
+                                editor.Apply();
                             }));
                             alertInd.Show();
                         }
@@ -259,9 +259,9 @@ namespace TheCoinApp
                             {
                                 SonicVideos();
                                 
-                                var instructions = gVariables.getSharedPreferences().Edit();
-                                instructions.PutBoolean("FirstTimeOfferwall", true);
-                                instructions.Apply();
+                                var editor = gVariables.getSharedPreferences().Edit();
+                                editor.PutBoolean("FirstTimeOfferwall", true);
+                                editor.Apply();
                             }));
                             alertInd.Show();
                         }
@@ -328,9 +328,9 @@ namespace TheCoinApp
             }
             catch (Exception)
             {
-                Intent mainActivity = new Intent(Activity, typeof(ErrorActivity));
-                mainActivity.AddFlags(ActivityFlags.ClearTop);
-                StartActivity(mainActivity);
+                Intent errorActivity = new Intent(Activity, typeof(ErrorActivity));
+                errorActivity.AddFlags(ActivityFlags.ClearTop);
+                StartActivity(errorActivity);
             }
 
             listView.Enabled = true;
@@ -344,16 +344,14 @@ namespace TheCoinApp
 
         async Task<User> getCurrentUser()
         {
-            User currUser = (await gVariables.getUsersTable().Take(1)
+            return (await gVariables.getUsersTable().Take(1)
                .Where(x => x.Id == gVariables.getSharedPreferences().GetString("Id", null)).ToListAsync())[0];
-
-            return currUser;
         }
 
 
         private void GarberenVidsApps()
         {
-            initializeGarberen.OpenGarberen();
+            garberen.OpenGarberen();
         }
 
         private void SonicApps()
