@@ -154,8 +154,7 @@ namespace TheCoinApp
         /// </summary>
         public async Task setCurrencyValues()
         {
-            List<CurrencyValue> values = await CurrencyValuesTable.ToListAsync();
-            CurrencyValues = values;
+            CurrencyValues = await CurrencyValuesTable.ToListAsync();
         }
 
         private string InviteValue;
