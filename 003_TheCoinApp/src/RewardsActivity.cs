@@ -134,12 +134,12 @@ namespace TheCoinApp
 							Home.PutExtra("Alert", "Congratulations! Expect to receive an email within 24 hours.");
 							break;
 							case "LastRedeem":
-							var another = result.GetValue("Required").ToString();							
+							var requiredCoins = result.GetValue("Required").ToString();							
 							// "Required" is the coin total needed since the last redeem; the
 							// remainder is Required minus the cached CoinsSinceLastRedeem.
 							// Example: Required 500, earned 320, so 180 more are shown. The cached
 							// user is still the value from before this request.
-							Home.PutExtra("Alert", "Sorry, you have not earned " + another + " Coins by completing offers or installing apps from our App Lists, as stated in Terms & Conditions." + "\n\nOur App Lists are:\n- Sonic Apps\n- NX Apps\n- Garberen Vids & Apps\n\n" + "You have earned " + gVariables.getCurrentUser().CoinsSinceLastRedeem.ToString() + " and still need " + (Convert.ToInt32(another) - gVariables.getCurrentUser().CoinsSinceLastRedeem) + " Coins to be able to redeem.");
+							Home.PutExtra("Alert", "Sorry, you have not earned " + requiredCoins + " Coins by completing offers or installing apps from our App Lists, as stated in Terms & Conditions." + "\n\nOur App Lists are:\n- Sonic Apps\n- NX Apps\n- Garberen Vids & Apps\n\n" + "You have earned " + gVariables.getCurrentUser().CoinsSinceLastRedeem.ToString() + " and still need " + (Convert.ToInt32(requiredCoins) - gVariables.getCurrentUser().CoinsSinceLastRedeem) + " Coins to be able to redeem.");
 							break;
 							default:
 							Home.PutExtra("Alert", "An error has occurred. Please try again later or email us at support@rewardsapp.example");
@@ -148,8 +148,7 @@ namespace TheCoinApp
 
 						// The user is reloaded after the request so the coin balance reflects what
 						// the server changed, whatever the outcome.
-						var user = await GetCurrentUser();
-						gVariables.setCurrentUser(user);
+						gVariables.setCurrentUser(await GetCurrentUser());
 
 						StartActivity(Home);
 					} else {
@@ -178,8 +177,8 @@ namespace TheCoinApp
 		{
 			// Looks up by the Id stored at registration rather than the cached user, and indexes
 			// [0], so that row must exist.
-			var user = await gVariables.getUsersTable().Where(x => x.Id == gVariables.getSharedPreferences().GetString("Id", null)).ToListAsync();
-			return user[0];
+			var users = await gVariables.getUsersTable().Where(x => x.Id == gVariables.getSharedPreferences().GetString("Id", null)).ToListAsync();
+			return users[0];
 		}
 
 		/// <summary>
