@@ -159,7 +159,7 @@ namespace TheCoinApp
 									}
 								}
 
-								var result2 = new JObject();
+								var registerResult = new JObject();
 								if (countryAndIp == "") {
 									HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create (new System.Uri ("http://ip-api.com/json"));
 									httpWebRequest.ContentType = "application/json";
@@ -193,10 +193,10 @@ namespace TheCoinApp
 								parameters.Add ("password", txtPassword.Text);
 								parameters.Add ("deviceId", deviceId.Trim());
 								parameters.Add ("countryAndIp", countryAndIp.Trim());
-								result2 = await gVariables.getMobileService().InvokeApiAsync<JObject> ("Register", System.Net.Http.HttpMethod.Post, parameters);
+								registerResult = await gVariables.getMobileService().InvokeApiAsync<JObject> ("Register", System.Net.Http.HttpMethod.Post, parameters);
 								// Any Response other than "UsernameExists" is treated as success,
 								// and the reply must then carry "Id".
-								if (result2.GetValue ("Response").ToString () == "UsernameExists") {
+								if (registerResult.GetValue ("Response").ToString () == "UsernameExists") {
 									alert.SetMessage ("This username has already been taken.");
 									gVariables.getProgressDialog ().Dismiss ();
 									RunOnUiThread (() => alert.Show ());
@@ -206,13 +206,13 @@ namespace TheCoinApp
 									// The new Id is saved before the user row is read, since later
 									// screens look the user up from this stored Id.
 									ISharedPreferencesEditor editor = gVariables.getSharedPreferences ().Edit ();
-									editor.PutString ("Id", result2.GetValue ("Id").ToString ());
+									editor.PutString ("Id", registerResult.GetValue ("Id").ToString ());
 									editor.Apply ();
 
-									// Indexes user[0] directly, so the row must exist once
+									// Indexes users[0] directly, so the row must exist once
 									// Register has returned.
-									var user = await gVariables.getUsersTable().Take(1).Where(x => x.Id == result2.GetValue("Id").ToString()).ToListAsync();
-									gVariables.setCurrentUser(user[0]);
+									var users = await gVariables.getUsersTable().Take(1).Where(x => x.Id == registerResult.GetValue("Id").ToString()).ToListAsync();
+									gVariables.setCurrentUser(users[0]);
 
 									Intent intent = new Intent (this, typeof(FirstOfferActivity));
 									intent.AddFlags(ActivityFlags.ClearTop);
