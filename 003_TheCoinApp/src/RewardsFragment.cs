@@ -312,7 +312,6 @@ namespace TheCoinApp
 
                 //Check for user's coins before going to RewardsActivity    
                 gVariables.setCurrentUser(await GetCurrentUser());
-                var user = gVariables.getCurrentUser();
                 // The price is read back from the displayed text by taking everything before the
                 // first space, so Details must stay in the form "<number> Coins". Convert.ToInt32
                 // throws a FormatException if that number has a fractional part, for example "12.5
